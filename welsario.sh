@@ -24,6 +24,8 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
   front_pid=$!
   for _ in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.5; done
 fi
+mkdir -p "/Contoso Labels/Label Station"
+cp 001_WelsaRio/AccessoryLabel.frx "/Contoso Labels/Label Station/"
 x() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a "$@"; fi; }
 case "${1:-}" in
   test) x dotnet test tests/WelsaRio.Tests --no-build ;;
