@@ -153,6 +153,9 @@ namespace Janus.Windows.GridEX.EditControls
 
     public class IntegerUpDown : NumericUpDown
     {
+        // Mono draws no digits in a right-to-left NumericUpDown.
+        public IntegerUpDown() { RightToLeft = RightToLeft.No; }
+
         public new int Value { get => (int)base.Value; set => base.Value = value; }
         public new int Maximum { get => (int)base.Maximum; set => base.Maximum = value; }
         public OfficeColorScheme OfficeColorScheme { get; set; }
