@@ -42,12 +42,12 @@ namespace WelsaRio
                 { where = where + "and Date between  '" + txtOfDate.Text + "' and  '" + txtUntilDate.Text + "' "; }
                 else if ((txtOfDate.Text == "") && (txtUntilDate.Text != ""))
                 { where = where + "and Date between  '" + txtOfDate.Text + "' and  '" + txtUntilDate.Text + "' "; }
-                where = where + "and SupplierRef = " + PublicVar.SupplierId.ToString();
+                where = where + "and SupplierRef = " + PublicVar.SupplierId.ToString() + " ";
                 if (txtAccessoryRef.Text != "")
                 { where = where + "and AccessoryRef =  '" + txtAccessoryRef.Text.Replace("'", "''") + "' "; }
                 if (txtBarcodeSerial.Text != "")
                 { where = where + "and BarcodeSerial =  '" + txtBarcodeSerial.Text.Replace("'", "''") + "' "; }
-                where = where + "and Defeasance = 0";
+                where = where + "and Defeasance = 0 ";
                 where = where + "and Creator = " + PublicVar.UserId;
                 where = where.Substring(4);
                 _allcom = "SELECT * FROM INV.vwAccessoryLabeling WHERE ";
@@ -72,12 +72,12 @@ namespace WelsaRio
                     { where = where + "and Date between  '" + txtOfDate.Text + "' and  '" + txtUntilDate.Text + "' "; }
                     else if ((txtOfDate.Text == "") && (txtUntilDate.Text != ""))
                     { where = where + "and Date between  '" + txtOfDate.Text + "' and  '" + txtUntilDate.Text + "' "; }
-                    where = where + "and SupplierRef = " + PublicVar.SupplierId.ToString();
+                    where = where + "and SupplierRef = " + PublicVar.SupplierId.ToString() + " ";
                     if (txtAccessoryRef.Text != "")
                     { where = where + "and AccessoryRef =  '" + txtAccessoryRef.Text.Replace("'", "''") + "' "; }
                     if (txtBarcodeSerial.Text != "")
                     { where = where + "and BarcodeSerial =  '" + txtBarcodeSerial.Text.Replace("'", "''") + "' "; }
-                    where = where + "and Defeasance = 0";
+                    where = where + "and Defeasance = 0 ";
                     where = where + "and Creator = " + PublicVar.UserId;
                     where = where.Substring(4);
                     _allcom = "SELECT * FROM INV.vwAccessoryLabeling WHERE ";
@@ -108,12 +108,12 @@ namespace WelsaRio
                     { where = where + "and Date between  '" + txtOfDate.Text + "' and  '" + txtUntilDate.Text + "' "; }
                     else if ((txtOfDate.Text == "") && (txtUntilDate.Text != ""))
                     { where = where + "and Date between  '" + txtOfDate.Text + "' and  '" + txtUntilDate.Text + "' "; }
-                    where = where + "and SupplierRef = " + PublicVar.SupplierId.ToString();
+                    where = where + "and SupplierRef = " + PublicVar.SupplierId.ToString() + " ";
                     if (txtAccessoryRef.Text != "")
                     { where = where + "and AccessoryRef =  '" + txtAccessoryRef.Text.Replace("'", "''") + "' "; }
                     if (txtBarcodeSerial.Text != "")
                     { where = where + "and BarcodeSerial =  '" + txtBarcodeSerial.Text.Replace("'", "''") + "' "; }
-                    where = where + "and Defeasance = 0";
+                    where = where + "and Defeasance = 0 ";
                     where = where + "and Creator = " + PublicVar.UserId;
                     where = where.Substring(4);
                     _allcom = "SELECT * FROM INV.vwAccessoryLabeling WHERE ";
@@ -173,10 +173,10 @@ namespace WelsaRio
                             var pfx = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);
                             var pfx2 = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86);
 
-                            _patchacc = pfx + @"\Northwind Works\Label Station\AccessoryLabel.frx";
+                            _patchacc = pfx + @"\Contoso Labels\Label Station\AccessoryLabel.frx";
                             if (!System.IO.File.Exists(_patchacc))
                             {
-                                _patchacc =pfx2 + @"\Northwind Works\Label Station\AccessoryLabel.frx";
+                                _patchacc =pfx2 + @"\Contoso Labels\Label Station\AccessoryLabel.frx";
                             }
 
                             report1 = new FastReport.Report();

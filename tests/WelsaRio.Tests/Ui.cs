@@ -28,22 +28,28 @@ namespace WelsaRio.Tests
         public static void Handler(object form, string name, EventArgs e = null) =>
             form.GetType().GetMethod(name, Members).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
 
-        /// <summary>Runs the action; every message box it shows is answered with the given answer. Returns their texts.</summary>
-        public static List<string> Dialogs(Action action, DialogResult answer = DialogResult.OK)
+        /// <summary>Runs the action; every modal form that it opens is handed to answer, which must close it.</summary>
+        public static void Modal(Action action, Action<Form> answer)
         {
-            var shown = new List<string>();
             var timer = new Timer { Interval = 20 };
             timer.Tick += (sender, e) =>
             {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
-                {
-                    shown.Add((string)box.GetType().GetField("msgbox_text", Members).GetValue(box));
-                    box.DialogResult = answer;
-                }
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList()) answer(form);
             };
             timer.Start();
             try { action(); }
             finally { timer.Dispose(); }
+        }
+
+        /// <summary>Runs the action; every message box it shows is answered with the given answer. Returns their texts.</summary>
+        public static List<string> Dialogs(Action action, DialogResult answer = DialogResult.OK)
+        {
+            var shown = new List<string>();
+            Modal(action, box =>
+            {
+                shown.Add((string)box.GetType().GetField("msgbox_text", Members).GetValue(box));
+                box.DialogResult = answer;
+            });
             return shown;
         }
 
