@@ -19,10 +19,10 @@ namespace WelsaRio.Tests
             PublicVar.Connection = ConfigurationManager.ConnectionStrings["WelsaRio"].ConnectionString;
         }
 
-        /// <summary>Empties the labels, print rows and suggestions and loads the sample rows again.</summary>
+        /// <summary>Empties the labels, print rows, suggestions and users and loads the sample rows again.</summary>
         public static void Reset()
         {
-            Query("DELETE FROM INV.AccessoryLabeling; DELETE FROM INV.LabelPrintTemp; DELETE FROM GNR.Suggestion;" +
+            Query("DELETE FROM INV.AccessoryLabeling; DELETE FROM INV.LabelPrintTemp; DELETE FROM GNR.Suggestion; DELETE FROM USR.Users;" +
                   File.ReadAllText(Path.Combine(Root, "tests", "sample.sql")));
             PublicVar.UserId = "1"; PublicVar.UserName = "کاربر نمونه"; PublicVar.Userpass = "1234";
             PublicVar.SupplierId = 5; PublicVar.SupplierCode = "S05"; PublicVar.SupplierName = "شرکت نمونه قطعات";
