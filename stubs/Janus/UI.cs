@@ -1,6 +1,7 @@
 // Stand-in for the Janus UI library: docking panels (UIPanelManager, UIPanel, UIPanelGroup) built on
 // WinForms docking, and the UIButton and UIGroupBox edit controls.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -48,8 +49,7 @@ namespace Janus.Windows.UI.Dock
     /// <summary>Docks its panels into ContainerControl as the panel info says, when initialization ends.</summary>
     public class UIPanelManager : Component, ISupportInitialize
     {
-        private readonly System.Collections.Generic.List<Tuple<Guid, PanelDockStyle>> _docks =
-            new System.Collections.Generic.List<Tuple<Guid, PanelDockStyle>>();
+        private readonly List<Tuple<Guid, PanelDockStyle>> _docks = new List<Tuple<Guid, PanelDockStyle>>();
 
         public UIPanelManager() { Panels = new UIPanelCollection(p => { }); }
         public UIPanelManager(IContainer container) : this() { container.Add(this); }
