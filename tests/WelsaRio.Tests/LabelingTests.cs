@@ -6,7 +6,6 @@ using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using WelsaRio.BAL;
 using WelsaRio.COMM;
-using WelsaRio.UI.VIEW;
 using Xunit;
 
 namespace WelsaRio.Tests
