@@ -2,6 +2,7 @@
 # ./welsario.sh test   builds, starts MariaDB (schema and sample rows loaded) and the SQL Server stand-in,
 #                      runs the tests and stops what it started.
 # ./welsario.sh start  the same, then runs WelsaRio.exe under Mono (in Xvfb where there is no display).
+# Both install the label template and Debian's xcalc where the forms look for them.
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
@@ -26,6 +27,8 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
 fi
 mkdir -p "/Contoso Labels/Label Station"
 cp 001_WelsaRio/AccessoryLabel.frx "/Contoso Labels/Label Station/"
+mkdir -p /Windows/System32
+ln -sf /usr/bin/xcalc /Windows/System32/calc.exe
 x() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a "$@"; fi; }
 case "${1:-}" in
   test) x dotnet test tests/WelsaRio.Tests --no-build ;;

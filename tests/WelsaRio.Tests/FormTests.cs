@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
@@ -85,6 +86,21 @@ namespace WelsaRio.Tests
             timer.Start();
             Application.Run(main);
             Assert.False(main.Visible);
+        }
+
+        [Fact]
+        public void CalculatorItemStartsCalculator()
+        {
+            var main = Ui.Open<FrmMain>();
+            var before = Process.GetProcessesByName("xcalc").Select(p => p.Id).ToList();
+            Ui.Handler(main, "OtherBar_ItemClick", new ItemEventArgs(main.OtherBar.Groups[0].Items[1]));
+            var started = Enumerable.Range(0, 50).Select(_ =>
+            {
+                System.Threading.Thread.Sleep(100);
+                return Process.GetProcessesByName("xcalc").Where(p => !before.Contains(p.Id)).ToList();
+            }).First(list => list.Count > 0);
+            started.ForEach(p => p.Kill());
+            Assert.Single(started);
         }
 
         [Fact]
