@@ -94,12 +94,13 @@ namespace WelsaRio.Tests
             var main = Ui.Open<FrmMain>();
             var before = Process.GetProcessesByName("xcalc").Select(p => p.Id).ToList();
             Ui.Handler(main, "OtherBar_ItemClick", new ItemEventArgs(main.OtherBar.Groups[0].Items[1]));
-            var started = Enumerable.Range(0, 50).Select(_ =>
+            var started = new Process[0];
+            for (var wait = 0; wait < 50 && started.Length == 0; wait++)
             {
                 System.Threading.Thread.Sleep(100);
-                return Process.GetProcessesByName("xcalc").Where(p => !before.Contains(p.Id)).ToList();
-            }).First(list => list.Count > 0);
-            started.ForEach(p => p.Kill());
+                started = Process.GetProcessesByName("xcalc").Where(p => !before.Contains(p.Id)).ToArray();
+            }
+            foreach (var process in started) process.Kill();
             Assert.Single(started);
         }
 
