@@ -187,6 +187,7 @@ public class FrmLabeling : Form
 					{
 						_patchacc = folderPath2 + "\\Contoso Labels\\Label Station\\AccessoryLabel.frx";
 					}
+					report1.Dispose();
 					report1 = new Report();
 					report1.Load(_patchacc);
 					report1.SetParameterValue("UseRef", PublicVar.UserId);
@@ -276,6 +277,7 @@ public class FrmLabeling : Form
 				{
 					_patchacc = folderPath2 + "\\Contoso Labels\\Label Station\\AccessoryLabel.frx";
 				}
+				report1.Dispose();
 				report1 = new Report();
 				report1.Load(_patchacc);
 				report1.SetParameterValue("UseRef", PublicVar.UserId);

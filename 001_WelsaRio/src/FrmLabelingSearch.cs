@@ -37,11 +37,12 @@ namespace WelsaRio
         {
             try
             {
+                // The dates go to the procedure as values: from-date as date, until-date as serialNum.
                 string where = "";
                 if ((txtOfDate.Text != "") && (txtUntilDate.Text != ""))
-                { where = where + "and Date between  '" + txtOfDate.Text + "' and  '" + txtUntilDate.Text + "' "; }
+                { where = where + "and Date between @OfDate and @UntilDate "; }
                 else if ((txtOfDate.Text == "") && (txtUntilDate.Text != ""))
-                { where = where + "and Date between  '" + txtOfDate.Text + "' and  '" + txtUntilDate.Text + "' "; }
+                { where = where + "and Date between @OfDate and @UntilDate "; }
                 where = where + "and SupplierRef = " + PublicVar.SupplierId.ToString() + " ";
                 if (txtAccessoryRef.Text != "")
                 { where = where + "and AccessoryRef =  '" + txtAccessoryRef.Text.Replace("'", "''") + "' "; }
@@ -52,7 +53,7 @@ namespace WelsaRio
                 where = where.Substring(4);
                 _allcom = "SELECT * FROM INV.vwAccessoryLabeling WHERE ";
                 _allcom += where;
-                DataTable sdt = new ClsAccessoryLabeling().SelectAccessoryLabelingById(0, "0", 0, "0", "0", "0", 0, 0, 0, _allcom, 0, 0, Convert.ToInt32(PublicVar.AreaCode), 6);
+                DataTable sdt = new ClsAccessoryLabeling().SelectAccessoryLabelingById(0, "0", 0, txtUntilDate.Text, "0", txtOfDate.Text, 0, 0, 0, _allcom, 0, 0, Convert.ToInt32(PublicVar.AreaCode), 6);
                 gridEX.DataSource = sdt;
             }
             catch (Exception exc)
@@ -69,9 +70,9 @@ namespace WelsaRio
                 {
                     string where = "";
                     if ((txtOfDate.Text != "") && (txtUntilDate.Text != ""))
-                    { where = where + "and Date between  '" + txtOfDate.Text + "' and  '" + txtUntilDate.Text + "' "; }
+                    { where = where + "and Date between @OfDate and @UntilDate "; }
                     else if ((txtOfDate.Text == "") && (txtUntilDate.Text != ""))
-                    { where = where + "and Date between  '" + txtOfDate.Text + "' and  '" + txtUntilDate.Text + "' "; }
+                    { where = where + "and Date between @OfDate and @UntilDate "; }
                     where = where + "and SupplierRef = " + PublicVar.SupplierId.ToString() + " ";
                     if (txtAccessoryRef.Text != "")
                     { where = where + "and AccessoryRef =  '" + txtAccessoryRef.Text.Replace("'", "''") + "' "; }
@@ -85,9 +86,9 @@ namespace WelsaRio
                     _allcom += where;
                     _updatecom += where;
                     ClsAccessoryLabeling cls = new ClsAccessoryLabeling();
-                    cls.SelectAccessoryLabelingById(0, "0", 0, "0", "0", "0", 0, 0, 0, _updatecom, 0, 0,
+                    cls.SelectAccessoryLabelingById(0, "0", 0, txtUntilDate.Text, "0", txtOfDate.Text, 0, 0, 0, _updatecom, 0, 0,
                         Convert.ToInt32(PublicVar.AreaCode), 6);
-                    DataTable sdt = cls.SelectAccessoryLabelingById(0, "0", 0, "0", "0", "0", 0, 0, 0, _allcom, 0, 0, Convert.ToInt32(PublicVar.AreaCode), 6);
+                    DataTable sdt = cls.SelectAccessoryLabelingById(0, "0", 0, txtUntilDate.Text, "0", txtOfDate.Text, 0, 0, 0, _allcom, 0, 0, Convert.ToInt32(PublicVar.AreaCode), 6);
                     gridEX.DataSource = sdt;
                 }
                 catch (Exception exc)
@@ -105,9 +106,9 @@ namespace WelsaRio
                 {
                     string where = "";
                     if ((txtOfDate.Text != "") && (txtUntilDate.Text != ""))
-                    { where = where + "and Date between  '" + txtOfDate.Text + "' and  '" + txtUntilDate.Text + "' "; }
+                    { where = where + "and Date between @OfDate and @UntilDate "; }
                     else if ((txtOfDate.Text == "") && (txtUntilDate.Text != ""))
-                    { where = where + "and Date between  '" + txtOfDate.Text + "' and  '" + txtUntilDate.Text + "' "; }
+                    { where = where + "and Date between @OfDate and @UntilDate "; }
                     where = where + "and SupplierRef = " + PublicVar.SupplierId.ToString() + " ";
                     if (txtAccessoryRef.Text != "")
                     { where = where + "and AccessoryRef =  '" + txtAccessoryRef.Text.Replace("'", "''") + "' "; }
@@ -121,9 +122,9 @@ namespace WelsaRio
                     _allcom += where;
                     _updatecom += where;
                     ClsAccessoryLabeling cls = new ClsAccessoryLabeling();
-                    cls.SelectAccessoryLabelingById(0, "0", 0, "0", "0", "0", 0, 0, 0, _updatecom, 0, 0,
+                    cls.SelectAccessoryLabelingById(0, "0", 0, txtUntilDate.Text, "0", txtOfDate.Text, 0, 0, 0, _updatecom, 0, 0,
                        Convert.ToInt32(PublicVar.AreaCode), 6);
-                    DataTable sdt = cls.SelectAccessoryLabelingById(0, "0", 0, "0", "0", "0", 0, 0, 0, _allcom, 0, 0, Convert.ToInt32(PublicVar.AreaCode), 6);
+                    DataTable sdt = cls.SelectAccessoryLabelingById(0, "0", 0, txtUntilDate.Text, "0", txtOfDate.Text, 0, 0, 0, _allcom, 0, 0, Convert.ToInt32(PublicVar.AreaCode), 6);
                     gridEX.DataSource = sdt;
                 }
                 catch (Exception exc)
@@ -179,6 +180,7 @@ namespace WelsaRio
                                 _patchacc =pfx2 + @"\Contoso Labels\Label Station\AccessoryLabel.frx";
                             }
 
+                            report1.Dispose();
                             report1 = new FastReport.Report();
                             report1.Load(_patchacc);
                             report1.SetParameterValue("UseRef", PublicVar.UserId);

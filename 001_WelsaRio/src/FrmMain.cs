@@ -219,7 +219,7 @@ namespace WelsaRio
         /// Two-phase animation driven by _checktimer: first the three icons light up one after
         /// another, then the slogan is typed out one character per tick.
         /// </summary>
-        private void timer1_Tick(object sender, EventArgs e)
+        private async void timer1_Tick(object sender, EventArgs e)
         {
             if (!_checktimer)
             {
@@ -257,8 +257,8 @@ namespace WelsaRio
                 // is empty, and at text.Length the full slogan shows.
                 lblMoveWordd.Text = text.Substring(0, _index);
                 _index++;
-                // The reset happens one tick after the full text is shown, so the complete slogan
-                // stays up for one extra 200 ms interval.
+                // The tick that shows the full text also resets; the complete slogan stays up for
+                // the 500 ms wait below.
                 if (_index == text.Length + 1)
                 {
                     _index = 0;
@@ -266,9 +266,9 @@ namespace WelsaRio
                     // about a second, which starts the icon sequence over.
                     timer1.Enabled = false;
                     _checktimer = false;
-                    // Sleep runs on the UI thread, so the window does not respond for these 500
-                    // ms.
-                    System.Threading.Thread.Sleep(500);
+                    // The wait gives the UI thread back, so the window paints the full slogan and
+                    // keeps taking input for these 500 ms.
+                    await System.Threading.Tasks.Task.Delay(500);
                     lblMoveWordd.Visible = false;
                     lblMoveWordd.Text = "";
 
@@ -309,6 +309,7 @@ namespace WelsaRio
             FrmSuggestions frmSuggestions = new FrmSuggestions();
             // Modal, so the main window is blocked until feedback is closed.
             frmSuggestions.ShowDialog();
+            frmSuggestions.Dispose();
         }
 
         protected override void Dispose(bool disposing)

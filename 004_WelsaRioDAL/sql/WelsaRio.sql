@@ -82,6 +82,10 @@ FROM INV.AccessoryLabeling l
 JOIN INV.Supplier s ON s.ID = l.SupplierRef
 LEFT JOIN INV.CstmrAccessory a ON a.SupplierRef = l.SupplierRef AND a.AccessoryCode = l.AccessoryRef;
 
+-- The routines read string literals as SQL Server does: a backslash is a plain character. The serial search runs
+-- text that the client builds, quoting its values SQL Server's way.
+SET sql_mode = CONCAT(@@sql_mode, ',NO_BACKSLASH_ESCAPES');
+
 DELIMITER //
 
 -- Today as a Persian (Jalali) date, yyyy/MM/dd.
@@ -166,7 +170,8 @@ BEGIN
     UPDATE INV.AccessoryLabeling l SET l.RePrintQty = l.RePrintQty + 1 WHERE l.ID = ID;
     SELECT l.RePrintQty FROM INV.AccessoryLabeling l WHERE l.ID = ID;
   ELSEIF State = 6 THEN
-    SET @WelsaRioSearch = DefeasanceDesc;
+    -- The search's WHERE names its dates @OfDate and @UntilDate; their values come as Date and SerialNum.
+    SET @OfDate = Date, @UntilDate = SerialNum, @WelsaRioSearch = DefeasanceDesc;
     PREPARE search FROM @WelsaRioSearch;
     EXECUTE search;
     DEALLOCATE PREPARE search;

@@ -144,10 +144,14 @@ namespace WelsaRio.Tests
             Assert.Equal(new[] { "1", "2" }, Grid(Search("P100")).GetDataRows().Select(r => r.Cells[4].Text));
             var serial = Db.Query("SELECT BarcodeSerial FROM INV.AccessoryLabeling WHERE SerialNum = 2 AND Creator = 1");
             Assert.Equal(new[] { serial }, Grid(Search("", serial)).GetDataRows().Select(r => r.Cells[5].Text));
+            Assert.Equal(0, Grid(Search("", serial + "\\")).RowCount);
             Assert.Equal(3, Grid(Search("")).RowCount);
 
             var other = Search("P100");
             Ui.Set(other, "txtOfDate", "1400/01/01");
+            Ui.Set(other, "txtUntilDate", "1499/12/29");
+            Ui.Handler(other, "btnSearchView_Click");
+            Assert.Equal(2, Grid(other).RowCount);
             Ui.Set(other, "txtUntilDate", "1400/12/29");
             Ui.Handler(other, "btnSearchView_Click");
             Assert.Equal(0, Grid(other).RowCount);
