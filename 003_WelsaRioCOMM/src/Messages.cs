@@ -326,10 +326,9 @@ namespace WelsaRio.COMM
 
         public static void ValidatingBrithday(string userbirthday)
         {
-            // The pattern has no ^ or $ anchors, so it matches anywhere in the string:
-            // "x1399/12/30y" passes. It only accepts years 1300 to 1399, months 01 to 12 and days
-            // 01 to 31, with no check of month length, so 1399/02/31 passes.
-            Regex regex1 = new Regex("13" + @"[0-9][0-9]" + "/" + "(0[1-9]|1[012])" + "/" + "(0[1-9]|[12][0-9]|3[01])");
+            // The whole text must be the date. It only accepts years 1300 to 1399, months 01 to 12
+            // and days 01 to 31, with no check of month length, so 1399/07/31 passes.
+            Regex regex1 = new Regex("^13" + @"[0-9][0-9]" + "/" + "(0[1-9]|1[012])" + "/" + "(0[1-9]|[12][0-9]|3[01])$");
             // Passing null makes IsMatch throw ArgumentNullException. On a mismatch the user only
             // gets a message; the method returns nothing, so callers cannot tell whether the value
             // was accepted.
@@ -342,9 +341,9 @@ namespace WelsaRio.COMM
 
         public static void ValidatingDate(string userDate)
         {
-            // This is the same unanchored pattern as ValidatingBrithday, so the same ranges and
-            // substring matching apply. Only the caption and the message text differ.
-            Regex regex1 = new Regex("13" + @"[0-9][0-9]" + "/" + "(0[1-9]|1[012])" + "/" + "(0[1-9]|[12][0-9]|3[01])");
+            // The same whole-text pattern as ValidatingBrithday, but for years 1300 to 1499, as the
+            // dates this program writes are 14xx. Only the caption and the message text differ.
+            Regex regex1 = new Regex("^1[34]" + @"[0-9][0-9]" + "/" + "(0[1-9]|1[012])" + "/" + "(0[1-9]|[12][0-9]|3[01])$");
 
             if (!(regex1.IsMatch(userDate)))
             {
@@ -423,9 +422,6 @@ namespace WelsaRio.COMM
         public static void ValidatingEmail(string email)
         {
             Regex regex = new Regex(@"^([\w-]+\.)*?[\w-]+@[\w-]+\.([\w-]+\.)*?[\w]+$");
-            // The raw address is always shown in its own box before the check, so the user sees
-            // two dialogs when the address fails.
-            MessageBox.Show(email);
             // A null email throws ArgumentNullException here. The result is shown only as a dialog
             // and is never returned.
             if (!(regex.IsMatch(email)))
@@ -533,9 +529,9 @@ namespace WelsaRio.COMM
         public static string OnLineUserName;
         public static string OnLineUserCode;
         /// <summary>
-        /// This default connection string is used until some other code assigns a different one.
+        /// Set at start from the WelsaRio connection string in App.config.
         /// </summary>
-        public static string Connection = @"Data Source=203.0.113.10; Initial Catalog=SupplierDb; User ID=sa; Password=<password>";
+        public static string Connection;
         /// <summary>
         /// SupplierId and AreaCode start at 0 until they are set, so 0 means no value has been
         /// chosen yet.
