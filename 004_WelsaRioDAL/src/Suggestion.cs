@@ -19,11 +19,17 @@ namespace WelsaRio.DAL
             cmd.Parameters.AddWithValue("@SuggestionCreator", suggestionCreator);
             cmd.Connection = con;
             cmd.CommandType = System.Data.CommandType.StoredProcedure;
-            // ExecuteNonQuery needs an open connection, which is why it is opened explicitly here.
-            // If the insert throws, Close is never reached.
+            // ExecuteNonQuery needs an open connection, which is why it is opened explicitly here;
+            // it is closed again even when the insert throws.
             con.Open();
-            cmd.ExecuteNonQuery();
-            con.Close();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                con.Close();
+            }
         }
     }
 }
