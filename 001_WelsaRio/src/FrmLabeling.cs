@@ -157,19 +157,18 @@ public class FrmLabeling : Form
 	{
 		try
 		{
-			bool flag = false;
+			bool batchIssued = false;
 			ClsAccessoryLabeling clsAccessoryLabeling = new ClsAccessoryLabeling();
-			DataTable dataTable = new ClsGetNewDate().SelectGetNewDate();
+			DataTable newDate = new ClsGetNewDate().SelectGetNewDate();
 			if (numericUpDownPrintTotal.Value != 0)
 			{
-				flag = true;
+				batchIssued = true;
 				// The batch size goes in the first argument and the server date string in the
 				// sixth; its first four characters are parsed as the year, so the date must begin
 				// with a four-digit year or Convert.ToInt32 throws into the outer catch.
-				DataTable dataSource = clsAccessoryLabeling.SelectAccessoryLabelingById(numericUpDownPrintTotal.Value, txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", dataTable.Rows[0][0].ToString(), Convert.ToInt32(dataTable.Rows[0][0].ToString().Substring(0, 4)), Convert.ToInt32(PublicVar.UserId), 0, "", 0, 1, Convert.ToInt32(PublicVar.AreaCode), 333);
-				gridEX.DataSource = dataSource;
+				gridEX.DataSource = clsAccessoryLabeling.SelectAccessoryLabelingById(numericUpDownPrintTotal.Value, txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", newDate.Rows[0][0].ToString(), Convert.ToInt32(newDate.Rows[0][0].ToString().Substring(0, 4)), Convert.ToInt32(PublicVar.UserId), 0, "", 0, 1, Convert.ToInt32(PublicVar.AreaCode), 333);
 			}
-			if (!flag)
+			if (!batchIssued)
 			{
 				Messages.EndLabeling();
 			}
@@ -202,21 +201,21 @@ public class FrmLabeling : Form
 				}
 				// Re-reads the printed count after printing so the remaining figure reflects the
 				// batch just issued; a failed print above still falls through to this refresh.
-				DataTable dataTable2 = clsAccessoryLabeling.SelectAccessoryLabelingById(0, txtAccessoryRef.Text, Convert.ToInt32(PublicVar.SupplierId), "0", "0", "0", 0, Convert.ToInt32(PublicVar.UserId), 0, "", 0, 0, Convert.ToInt32(PublicVar.AreaCode), 9);
-				if (dataTable2.Rows.Count != 0)
+				DataTable printedCount = clsAccessoryLabeling.SelectAccessoryLabelingById(0, txtAccessoryRef.Text, Convert.ToInt32(PublicVar.SupplierId), "0", "0", "0", 0, Convert.ToInt32(PublicVar.UserId), 0, "", 0, 0, Convert.ToInt32(PublicVar.AreaCode), 9);
+				if (printedCount.Rows.Count != 0)
 				{
-					txtPrintedQty.Text = dataTable2.Rows[0].ItemArray[0].ToString();
-					int num = Convert.ToInt32(txtMaxPrintQty.Text);
-					int num2 = Convert.ToInt32(txtPrintedQty.Text);
+					txtPrintedQty.Text = printedCount.Rows[0].ItemArray[0].ToString();
+					int maxPrintQty = Convert.ToInt32(txtMaxPrintQty.Text);
+					int printedQty = Convert.ToInt32(txtPrintedQty.Text);
 					// Remaining is ceiling minus printed, for example 500 - 120 = 380, and it
 					// becomes the upper bound of the batch picker so a batch cannot exceed what is
 					// left.
-					int num3 = num - num2;
-					txtPrintRemaining.Text = num3.ToString(CultureInfo.InvariantCulture);
-					numericUpDownPrintTotal.Maximum = num3;
+					int printRemaining = maxPrintQty - printedQty;
+					txtPrintRemaining.Text = printRemaining.ToString(CultureInfo.InvariantCulture);
+					numericUpDownPrintTotal.Maximum = printRemaining;
 					// Saving stays enabled only while labels remain; at 500 printed of 500 the
 					// button is turned off.
-					btnSave.Enabled = num != num2;
+					btnSave.Enabled = maxPrintQty != printedQty;
 				}
 			}
 			// Resets every field and disables Save, Delete and Reprint, so after each batch the
@@ -224,9 +223,9 @@ public class FrmLabeling : Form
 			btnNew_Click(null, null);
 			LoadData();
 		}
-		catch (Exception ex2)
+		catch (Exception ex)
 		{
-			Messages.UnableToDo(ex2.Message);
+			Messages.UnableToDo(ex.Message);
 		}
 	}
 
@@ -260,14 +259,14 @@ public class FrmLabeling : Form
 		}
 		try
 		{
-			DataTable dataTable = new ClsGetNewDate().SelectGetNewDate();
+			DataTable newDate = new ClsGetNewDate().SelectGetNewDate();
 			ClsAccessoryLabeling clsAccessoryLabeling = new ClsAccessoryLabeling();
-			DataTable dataTable2 = clsAccessoryLabeling.SelectAccessoryLabelingById(Convert.ToInt32(gridEX.SelectedItems[0].GetRow().Cells[0].Text), txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", "0", Convert.ToInt32(PublicVar.UserId), 0, 0, "", 0, 1, Convert.ToInt32(PublicVar.AreaCode), 4);
+			DataTable rePrintQty = clsAccessoryLabeling.SelectAccessoryLabelingById(Convert.ToInt32(gridEX.SelectedItems[0].GetRow().Cells[0].Text), txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", "0", Convert.ToInt32(PublicVar.UserId), 0, 0, "", 0, 1, Convert.ToInt32(PublicVar.AreaCode), 4);
 			// Two temp-print calls run in order: the first, with kind 4 and blank serial, comes
 			// before the second, kind 2, which carries the selected serial and the value returned
 			// by the kind 4 lookup. The template printed next reads the result.
-			clsAccessoryLabeling.FullItemLabelPrintTemp(PublicVar.SupplierCode, PublicVar.SupplierName, "", txtAccessoryRef.Text, txtAccessoryName.Text, dataTable.Rows[0][0].ToString(), "* ", "", Convert.ToInt32(PublicVar.UserId), "", 4);
-			clsAccessoryLabeling.FullItemLabelPrintTemp(PublicVar.SupplierCode, PublicVar.SupplierName, gridEX.SelectedItems[0].GetRow().Cells[4].Text, txtAccessoryRef.Text, txtAccessoryName.Text, dataTable.Rows[0][0].ToString(), "* " + dataTable2.Rows[0].ItemArray[0], "", Convert.ToInt32(PublicVar.UserId), gridEX.SelectedItems[0].GetRow().Cells[0].Text, 2);
+			clsAccessoryLabeling.FullItemLabelPrintTemp(PublicVar.SupplierCode, PublicVar.SupplierName, "", txtAccessoryRef.Text, txtAccessoryName.Text, newDate.Rows[0][0].ToString(), "* ", "", Convert.ToInt32(PublicVar.UserId), "", 4);
+			clsAccessoryLabeling.FullItemLabelPrintTemp(PublicVar.SupplierCode, PublicVar.SupplierName, gridEX.SelectedItems[0].GetRow().Cells[4].Text, txtAccessoryRef.Text, txtAccessoryName.Text, newDate.Rows[0][0].ToString(), "* " + rePrintQty.Rows[0].ItemArray[0], "", Convert.ToInt32(PublicVar.UserId), gridEX.SelectedItems[0].GetRow().Cells[0].Text, 2);
 			try
 			{
 				string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);
@@ -289,9 +288,9 @@ public class FrmLabeling : Form
 				Messages.LabelFileNotfound(ex.Message);
 			}
 		}
-		catch (Exception ex2)
+		catch (Exception ex)
 		{
-			Messages.UnableToDo(ex2.Message);
+			Messages.UnableToDo(ex.Message);
 		}
 	}
 
@@ -301,7 +300,7 @@ public class FrmLabeling : Form
 		{
 			// Remembers the id of a clicked data row; clicks on headers or empty rows are ignored
 			// and any grid exception is swallowed.
-			if (!(gridEX.CurrentRow == null) && gridEX.CurrentRow.Position >= 0 && !string.IsNullOrEmpty(gridEX.CurrentRow.Cells[0].Text))
+			if (gridEX.CurrentRow != null && gridEX.CurrentRow.Position >= 0 && !string.IsNullOrEmpty(gridEX.CurrentRow.Cells[0].Text))
 			{
 				_id = gridEX.SelectedItems[0].GetRow().Cells[0].Text;
 			}
@@ -351,7 +350,7 @@ public class FrmLabeling : Form
 		txtReprintCheck.Text = frmAccessoryView.ReprintCheck;
 		// An empty part code from the picker stops here, leaving the freshly copied fields filled
 		// but the grid, counts and button states untouched.
-		if (!(txtAccessoryRef.Text != ""))
+		if (txtAccessoryRef.Text == "")
 		{
 			return;
 		}
@@ -376,20 +375,19 @@ public class FrmLabeling : Form
 				btnDelete.Enabled = false;
 			}
 			ClsAccessoryLabeling clsAccessoryLabeling = new ClsAccessoryLabeling();
-			DataTable dataSource = clsAccessoryLabeling.SelectAccessoryLabelingById(0, txtAccessoryRef.Text, Convert.ToInt32(PublicVar.SupplierId), "0", "0", "0", 0, Convert.ToInt32(PublicVar.UserId), 0, "", 0, 0, Convert.ToInt32(PublicVar.AreaCode), 10);
-			gridEX.DataSource = dataSource;
+			gridEX.DataSource = clsAccessoryLabeling.SelectAccessoryLabelingById(0, txtAccessoryRef.Text, Convert.ToInt32(PublicVar.SupplierId), "0", "0", "0", 0, Convert.ToInt32(PublicVar.UserId), 0, "", 0, 0, Convert.ToInt32(PublicVar.AreaCode), 10);
 			// The printed-count lookup passes 0 for the user, unlike the grid query above it, so
 			// the count covers all users of this supplier and area.
-			DataTable dataTable = clsAccessoryLabeling.SelectAccessoryLabelingById(0, txtAccessoryRef.Text, Convert.ToInt32(PublicVar.SupplierId), "0", "0", "0", 0, 0, 0, "", 0, 0, Convert.ToInt32(PublicVar.AreaCode), 9);
-			if (dataTable.Rows.Count != 0)
+			DataTable printedCount = clsAccessoryLabeling.SelectAccessoryLabelingById(0, txtAccessoryRef.Text, Convert.ToInt32(PublicVar.SupplierId), "0", "0", "0", 0, 0, 0, "", 0, 0, Convert.ToInt32(PublicVar.AreaCode), 9);
+			if (printedCount.Rows.Count != 0)
 			{
-				txtPrintedQty.Text = dataTable.Rows[0].ItemArray[0].ToString();
-				int num = Convert.ToInt32(txtMaxPrintQty.Text);
-				int num2 = Convert.ToInt32(txtPrintedQty.Text);
-				int num3 = num - num2;
-				txtPrintRemaining.Text = num3.ToString(CultureInfo.InvariantCulture);
-				numericUpDownPrintTotal.Maximum = num3;
-				if (num == num2)
+				txtPrintedQty.Text = printedCount.Rows[0].ItemArray[0].ToString();
+				int maxPrintQty = Convert.ToInt32(txtMaxPrintQty.Text);
+				int printedQty = Convert.ToInt32(txtPrintedQty.Text);
+				int printRemaining = maxPrintQty - printedQty;
+				txtPrintRemaining.Text = printRemaining.ToString(CultureInfo.InvariantCulture);
+				numericUpDownPrintTotal.Maximum = printRemaining;
+				if (maxPrintQty == printedQty)
 				{
 					btnSave.Enabled = false;
 				}
@@ -412,8 +410,7 @@ public class FrmLabeling : Form
 			// Voids the first selected serial with the typed reason and rebinds the grid to the
 			// returned table; the parameter group is unlocked only on success, so a failure leaves
 			// the reason panel open.
-			DataTable dataSource = new ClsAccessoryLabeling().SelectAccessoryLabelingById(Convert.ToInt32(gridEX.SelectedItems[0].GetRow().Cells[0].Text), txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", "", 0, Convert.ToInt32(PublicVar.UserId), 1, txtDefeasance.Text, 0, 1, Convert.ToInt32(PublicVar.AreaCode), 55);
-			gridEX.DataSource = dataSource;
+			gridEX.DataSource = new ClsAccessoryLabeling().SelectAccessoryLabelingById(Convert.ToInt32(gridEX.SelectedItems[0].GetRow().Cells[0].Text), txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", "", 0, Convert.ToInt32(PublicVar.UserId), 1, txtDefeasance.Text, 0, 1, Convert.ToInt32(PublicVar.AreaCode), 55);
 			panelDefeasance.Visible = false;
 			grbParameterGroup.Enabled = true;
 		}
