@@ -19,7 +19,7 @@ namespace WelsaRio;
 
 public class FrmLabeling : Form
 {
-	private string _patchacc;
+	private string _labelPath;
 
 	private string _id;
 
@@ -181,14 +181,14 @@ public class FrmLabeling : Form
 					// The label template is looked up under Program Files first, then under the
 					// x86 folder, so it is found on both 32- and 64-bit installs; any load or
 					// print failure is reported as a missing label file.
-					_patchacc = folderPath + "\\Contoso Labels\\Label Station\\AccessoryLabel.frx";
-					if (!File.Exists(_patchacc))
+					_labelPath = folderPath + "\\Contoso Labels\\Label Station\\AccessoryLabel.frx";
+					if (!File.Exists(_labelPath))
 					{
-						_patchacc = folderPath2 + "\\Contoso Labels\\Label Station\\AccessoryLabel.frx";
+						_labelPath = folderPath2 + "\\Contoso Labels\\Label Station\\AccessoryLabel.frx";
 					}
 					report1.Dispose();
 					report1 = new Report();
-					report1.Load(_patchacc);
+					report1.Load(_labelPath);
 					report1.SetParameterValue("UseRef", PublicVar.UserId);
 					// Prints straight to the default printer without a dialog, with the user id
 					// passed as the report parameter.
@@ -271,14 +271,14 @@ public class FrmLabeling : Form
 			{
 				string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);
 				string folderPath2 = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86);
-				_patchacc = folderPath + "\\Contoso Labels\\Label Station\\AccessoryLabel.frx";
-				if (!File.Exists(_patchacc))
+				_labelPath = folderPath + "\\Contoso Labels\\Label Station\\AccessoryLabel.frx";
+				if (!File.Exists(_labelPath))
 				{
-					_patchacc = folderPath2 + "\\Contoso Labels\\Label Station\\AccessoryLabel.frx";
+					_labelPath = folderPath2 + "\\Contoso Labels\\Label Station\\AccessoryLabel.frx";
 				}
 				report1.Dispose();
 				report1 = new Report();
-				report1.Load(_patchacc);
+				report1.Load(_labelPath);
 				report1.SetParameterValue("UseRef", PublicVar.UserId);
 				report1.PrintSettings.ShowDialog = false;
 				report1.Print();

@@ -17,7 +17,7 @@ namespace WelsaRio
             InitializeComponent();
         }
 
-        string _patchacc;
+        string _labelPath;
 
         #region objects
 
@@ -174,15 +174,15 @@ namespace WelsaRio
                             var pfx = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);
                             var pfx2 = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86);
 
-                            _patchacc = pfx + @"\Contoso Labels\Label Station\AccessoryLabel.frx";
-                            if (!System.IO.File.Exists(_patchacc))
+                            _labelPath = pfx + @"\Contoso Labels\Label Station\AccessoryLabel.frx";
+                            if (!System.IO.File.Exists(_labelPath))
                             {
-                                _patchacc =pfx2 + @"\Contoso Labels\Label Station\AccessoryLabel.frx";
+                                _labelPath =pfx2 + @"\Contoso Labels\Label Station\AccessoryLabel.frx";
                             }
 
                             report1.Dispose();
                             report1 = new FastReport.Report();
-                            report1.Load(_patchacc);
+                            report1.Load(_labelPath);
                             report1.SetParameterValue("UseRef", PublicVar.UserId);
                             report1.PrintSettings.ShowDialog = false;
                             report1.Print();
