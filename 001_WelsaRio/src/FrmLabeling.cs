@@ -294,7 +294,7 @@ public class FrmLabeling : Form
 		}
 	}
 
-	private void gridEXMUnit_Click(object sender, EventArgs e)
+	private void gridEX_Click(object sender, EventArgs e)
 	{
 		try
 		{
@@ -631,7 +631,7 @@ public class FrmLabeling : Form
 		gridEX.TabIndex = 0;
 		gridEX.UseCompatibleTextRendering = true;
 		gridEX.VisualStyle = Janus.Windows.GridEX.VisualStyle.Office2010;
-		gridEX.Click += gridEXMUnit_Click;
+		gridEX.Click += gridEX_Click;
 		uiPanel0.CaptionStyle = PanelCaptionStyle.Dark;
 		uiPanel0.CloseButtonVisible = Janus.Windows.UI.InheritableBoolean.False;
 		uiPanel0.InnerContainer = uiPanel0Container;

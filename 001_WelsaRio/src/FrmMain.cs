@@ -180,8 +180,8 @@ namespace WelsaRio
             // open. A second click brings the existing one to the front.
             if (key == "FrmLabeling")
             {
-                Form frmvehicle = Application.OpenForms["FrmLabeling"];
-                if (frmvehicle == null)
+                Form frmlabeling = Application.OpenForms["FrmLabeling"];
+                if (frmlabeling == null)
                 {
                     // ControlBox is off, so the child has no caption buttons inside the tabbed
                     // MDI.
@@ -190,7 +190,7 @@ namespace WelsaRio
                 }
                 else
                 {
-                    frmvehicle.Activate();
+                    frmlabeling.Activate();
                 }
             }
         }
@@ -283,15 +283,15 @@ namespace WelsaRio
                 switch (key)
                 {
                     case ("FrmChangeUser"):
-                        Form frmaccess = Application.OpenForms["FrmChangeUser"];
-                        if (frmaccess == null)
+                        Form frmchangeuser = Application.OpenForms["FrmChangeUser"];
+                        if (frmchangeuser == null)
                         {
                             FrmChangeUser frm = new FrmChangeUser { MdiParent = this, ControlBox = false };
                             frm.Show();
                         }
                         else
                         {
-                            frmaccess.Activate();
+                            frmchangeuser.Activate();
                         }
 
                         break;
