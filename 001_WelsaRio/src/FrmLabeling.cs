@@ -166,7 +166,7 @@ public class FrmLabeling : Form
 				// The batch size goes in the first argument and the server date string in the
 				// sixth; its first four characters are parsed as the year, so the date must begin
 				// with a four-digit year or Convert.ToInt32 throws into the outer catch.
-				gridEX.DataSource = clsAccessoryLabeling.SelectAccessoryLabelingById(numericUpDownPrintTotal.Value, txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", newDate.Rows[0][0].ToString(), Convert.ToInt32(newDate.Rows[0][0].ToString().Substring(0, 4)), Convert.ToInt32(PublicVar.UserId), 0, "", 0, 1, Convert.ToInt32(PublicVar.AreaCode), 333);
+				gridEX.DataSource = clsAccessoryLabeling.SelectAccessoryLabelingById(numericUpDownPrintTotal.Value, txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", newDate.Rows[0][0].ToString(), Convert.ToInt32(newDate.Rows[0][0].ToString().Substring(0, 4)), Convert.ToInt32(PublicVar.UserId), 0, "", 0, 1, PublicVar.AreaCode, 333);
 			}
 			if (!batchIssued)
 			{
@@ -201,7 +201,7 @@ public class FrmLabeling : Form
 				}
 				// Re-reads the printed count after printing so the remaining figure reflects the
 				// batch just issued; a failed print above still falls through to this refresh.
-				DataTable printedCount = clsAccessoryLabeling.SelectAccessoryLabelingById(0, txtAccessoryRef.Text, Convert.ToInt32(PublicVar.SupplierId), "0", "0", "0", 0, Convert.ToInt32(PublicVar.UserId), 0, "", 0, 0, Convert.ToInt32(PublicVar.AreaCode), 9);
+				DataTable printedCount = clsAccessoryLabeling.SelectAccessoryLabelingById(0, txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", "0", 0, Convert.ToInt32(PublicVar.UserId), 0, "", 0, 0, PublicVar.AreaCode, 9);
 				if (printedCount.Rows.Count != 0)
 				{
 					txtPrintedQty.Text = printedCount.Rows[0].ItemArray[0].ToString();
@@ -261,7 +261,7 @@ public class FrmLabeling : Form
 		{
 			DataTable newDate = new ClsGetNewDate().SelectGetNewDate();
 			ClsAccessoryLabeling clsAccessoryLabeling = new ClsAccessoryLabeling();
-			DataTable rePrintQty = clsAccessoryLabeling.SelectAccessoryLabelingById(Convert.ToInt32(gridEX.SelectedItems[0].GetRow().Cells[0].Text), txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", "0", Convert.ToInt32(PublicVar.UserId), 0, 0, "", 0, 1, Convert.ToInt32(PublicVar.AreaCode), 4);
+			DataTable rePrintQty = clsAccessoryLabeling.SelectAccessoryLabelingById(Convert.ToInt32(gridEX.SelectedItems[0].GetRow().Cells[0].Text), txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", "0", Convert.ToInt32(PublicVar.UserId), 0, 0, "", 0, 1, PublicVar.AreaCode, 4);
 			// Two temp-print calls run in order: the first, with kind 4 and blank serial, comes
 			// before the second, kind 2, which carries the selected serial and the value returned
 			// by the kind 4 lookup. The template printed next reads the result.
@@ -375,10 +375,10 @@ public class FrmLabeling : Form
 				btnDelete.Enabled = false;
 			}
 			ClsAccessoryLabeling clsAccessoryLabeling = new ClsAccessoryLabeling();
-			gridEX.DataSource = clsAccessoryLabeling.SelectAccessoryLabelingById(0, txtAccessoryRef.Text, Convert.ToInt32(PublicVar.SupplierId), "0", "0", "0", 0, Convert.ToInt32(PublicVar.UserId), 0, "", 0, 0, Convert.ToInt32(PublicVar.AreaCode), 10);
+			gridEX.DataSource = clsAccessoryLabeling.SelectAccessoryLabelingById(0, txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", "0", 0, Convert.ToInt32(PublicVar.UserId), 0, "", 0, 0, PublicVar.AreaCode, 10);
 			// The printed-count lookup passes 0 for the user, unlike the grid query above it, so
 			// the count covers all users of this supplier and area.
-			DataTable printedCount = clsAccessoryLabeling.SelectAccessoryLabelingById(0, txtAccessoryRef.Text, Convert.ToInt32(PublicVar.SupplierId), "0", "0", "0", 0, 0, 0, "", 0, 0, Convert.ToInt32(PublicVar.AreaCode), 9);
+			DataTable printedCount = clsAccessoryLabeling.SelectAccessoryLabelingById(0, txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", "0", 0, 0, 0, "", 0, 0, PublicVar.AreaCode, 9);
 			if (printedCount.Rows.Count != 0)
 			{
 				txtPrintedQty.Text = printedCount.Rows[0].ItemArray[0].ToString();
@@ -410,7 +410,7 @@ public class FrmLabeling : Form
 			// Voids the first selected serial with the typed reason and rebinds the grid to the
 			// returned table; the parameter group is unlocked only on success, so a failure leaves
 			// the reason panel open.
-			gridEX.DataSource = new ClsAccessoryLabeling().SelectAccessoryLabelingById(Convert.ToInt32(gridEX.SelectedItems[0].GetRow().Cells[0].Text), txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", "", 0, Convert.ToInt32(PublicVar.UserId), 1, txtDefeasance.Text, 0, 1, Convert.ToInt32(PublicVar.AreaCode), 55);
+			gridEX.DataSource = new ClsAccessoryLabeling().SelectAccessoryLabelingById(Convert.ToInt32(gridEX.SelectedItems[0].GetRow().Cells[0].Text), txtAccessoryRef.Text, PublicVar.SupplierId, "0", "0", "", 0, Convert.ToInt32(PublicVar.UserId), 1, txtDefeasance.Text, 0, 1, PublicVar.AreaCode, 55);
 			panelDefeasance.Visible = false;
 			grbParameterGroup.Enabled = true;
 		}

@@ -37,7 +37,7 @@ namespace WelsaRio
             }
             try
             {
-                DataTable sdt = new ClsAccessoryLabeling().SelectAccessoryLabelingById(0, "0", PublicVar.SupplierId, "0", "0", txtDate.Text, 0, 0, 0, "", 0, 0, Convert.ToInt32(PublicVar.AreaCode), 7);
+                DataTable sdt = new ClsAccessoryLabeling().SelectAccessoryLabelingById(0, "0", PublicVar.SupplierId, "0", "0", txtDate.Text, 0, 0, 0, "", 0, 0, PublicVar.AreaCode, 7);
                 gridEX.DataSource = sdt;
                 if (sdt.Rows.Count == 0)
                 {

@@ -53,7 +53,7 @@ namespace WelsaRio
                 where = where.Substring(4);
                 _allcom = "SELECT * FROM INV.vwAccessoryLabeling WHERE ";
                 _allcom += where;
-                DataTable sdt = new ClsAccessoryLabeling().SelectAccessoryLabelingById(0, "0", 0, txtUntilDate.Text, "0", txtOfDate.Text, 0, 0, 0, _allcom, 0, 0, Convert.ToInt32(PublicVar.AreaCode), 6);
+                DataTable sdt = new ClsAccessoryLabeling().SelectAccessoryLabelingById(0, "0", 0, txtUntilDate.Text, "0", txtOfDate.Text, 0, 0, 0, _allcom, 0, 0, PublicVar.AreaCode, 6);
                 gridEX.DataSource = sdt;
             }
             catch (Exception exc)
@@ -87,8 +87,8 @@ namespace WelsaRio
                     _updatecom += where;
                     ClsAccessoryLabeling cls = new ClsAccessoryLabeling();
                     cls.SelectAccessoryLabelingById(0, "0", 0, txtUntilDate.Text, "0", txtOfDate.Text, 0, 0, 0, _updatecom, 0, 0,
-                        Convert.ToInt32(PublicVar.AreaCode), 6);
-                    DataTable sdt = cls.SelectAccessoryLabelingById(0, "0", 0, txtUntilDate.Text, "0", txtOfDate.Text, 0, 0, 0, _allcom, 0, 0, Convert.ToInt32(PublicVar.AreaCode), 6);
+                        PublicVar.AreaCode, 6);
+                    DataTable sdt = cls.SelectAccessoryLabelingById(0, "0", 0, txtUntilDate.Text, "0", txtOfDate.Text, 0, 0, 0, _allcom, 0, 0, PublicVar.AreaCode, 6);
                     gridEX.DataSource = sdt;
                 }
                 catch (Exception exc)
@@ -123,8 +123,8 @@ namespace WelsaRio
                     _updatecom += where;
                     ClsAccessoryLabeling cls = new ClsAccessoryLabeling();
                     cls.SelectAccessoryLabelingById(0, "0", 0, txtUntilDate.Text, "0", txtOfDate.Text, 0, 0, 0, _updatecom, 0, 0,
-                       Convert.ToInt32(PublicVar.AreaCode), 6);
-                    DataTable sdt = cls.SelectAccessoryLabelingById(0, "0", 0, txtUntilDate.Text, "0", txtOfDate.Text, 0, 0, 0, _allcom, 0, 0, Convert.ToInt32(PublicVar.AreaCode), 6);
+                       PublicVar.AreaCode, 6);
+                    DataTable sdt = cls.SelectAccessoryLabelingById(0, "0", 0, txtUntilDate.Text, "0", txtOfDate.Text, 0, 0, 0, _allcom, 0, 0, PublicVar.AreaCode, 6);
                     gridEX.DataSource = sdt;
                 }
                 catch (Exception exc)
@@ -164,7 +164,7 @@ namespace WelsaRio
                             {
                                 new ClsGetNewDate().SelectGetNewDate();
                                 //select accessorylabeling
-                                DataTable sdt = cls.SelectAccessoryLabelingById(Convert.ToInt32(rows[i].Cells[1].Text), "0", 0, "0", "0", "0", 0, 0, 0, "", 0, 1, Convert.ToInt32(PublicVar.AreaCode), 4);
+                                DataTable sdt = cls.SelectAccessoryLabelingById(Convert.ToInt32(rows[i].Cells[1].Text), "0", 0, "0", "0", "0", 0, 0, 0, "", 0, 1, PublicVar.AreaCode, 4);
                                 cls.FullItemLabelPrintTemp(rows[i].Cells[9].Text, rows[i].Cells[8].Text, rows[i].Cells[5].Text, rows[i].Cells[2].Text, rows[i].Cells[3].Text, "", "* " + sdt.Rows[0].ItemArray[0], "", Convert.ToInt32(PublicVar.UserId), rows[i].Cells[1].Text, 2);
                             }
                         }
