@@ -273,11 +273,11 @@ namespace WelsaRio.COMM
                     MessageBoxIcon.Hand);
         }
 
-        public static void UnableToDo(string ee)
+        public static void UnableToDo(string error)
         {
             // Here the caller's text is the message body and the caption is fixed, which is the
             // reverse of most methods in this class. A null or empty string gives an empty body.
-            MessageBox.Show(ee, "انجام عملیات نا موفق بوده است", MessageBoxButtons.OK,
+            MessageBox.Show(error, "انجام عملیات نا موفق بوده است", MessageBoxButtons.OK,
                     MessageBoxIcon.Hand);
         }
 
