@@ -18,7 +18,7 @@ if ! mariadb -e "SELECT 1" >/dev/null 2>&1; then
   db_started=1
   for _ in $(seq 60); do mariadb -e "SELECT 1" >/dev/null 2>&1 && break; sleep 1; done
 fi
-mariadb < 004_WelsaRioDAL/sql/WelsaRio.sql
+mariadb < WelsaRioDAL/sql/WelsaRio.sql
 mariadb < tests/sample.sql
 if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
   dotnet stubs/SqlServerFront/bin/Debug/net10.0/SqlServerFront.dll &
@@ -26,12 +26,12 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
   for _ in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.5; done
 fi
 mkdir -p "/Contoso Labels/Label Station"
-cp 001_WelsaRio/AccessoryLabel.frx "/Contoso Labels/Label Station/"
+cp WelsaRio/AccessoryLabel.frx "/Contoso Labels/Label Station/"
 mkdir -p /Windows/System32
 ln -sf /usr/bin/xcalc /Windows/System32/calc.exe
 x() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a "$@"; fi; }
 case "${1:-}" in
   test) x dotnet test tests/WelsaRio.Tests --no-build ;;
-  start) x mono 001_WelsaRio/bin/Debug/net48/WelsaRio.exe ;;
+  start) x mono WelsaRio/bin/Debug/net48/WelsaRio.exe ;;
   *) echo "usage: $0 test|start" >&2; exit 2 ;;
 esac
